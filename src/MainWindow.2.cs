@@ -5,6 +5,12 @@ namespace PSTConverterWizard
 {
     public partial class MainWindow : Form
     {
+        private string stringdecoder(string content)
+        {
+            ReplaceEncodedCharacters(ref content);
+            return content;
+        }
+
         /// <summary>
         /// Rewrites content in place through a fixed, ordered list of string.Replace calls. Which
         /// list runs depends on which marker strings the text already contains, and text that

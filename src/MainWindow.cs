@@ -1,20 +1,21 @@
+using System;
 using System.Windows.Forms;
 using System.IO;
-using PSTConverterWizard.ControlLayer;
-using PSTConverterWizard.BusinessLayer;
-using PSTConverterWizard.Properties;
-using PSTConverterWizard.DataLayer;
-using MailBee.Pop3Mail;
-using MailBee.ImapMail;
-using PSTConverterWizard.Demo;
 using PSTConverterWizard;
-using ChilkatSoimap;
-using ChilkatMailMan;
 
 namespace PSTConverterWizard
 {
 	public partial class MainWindow : Form
 	{
+		// The program's folder, ending with a directory separator.
+		private string strInstallationPath;
+
+		public MainWindow()
+		{
+			InitializeComponent();
+			this.strInstallationPath = AppDomain.CurrentDomain.BaseDirectory;
+		}
+
 		private void InsertOneTimeHits(string strLine)
 		{
 			// Any failure drops the line without notice.

@@ -153,7 +153,7 @@ namespace PSTConverterWizard
                         content = content.Replace(text(5561), text(27116));
                     }
                 }
-                else if (content.IndexOf(text(34091), 0) > 0)
+                else if (content.IndexOf(text(34091), 0) >= 0)
                 {
                     // Several outputs in this list reuse the replacement values of the first list,
                     // such as text(39411) and text(39427). Those shared values therefore land on

@@ -15,13 +15,13 @@ namespace PSTConverterWizard
 
         private void InitializeComponent()
         {
-            this.c093c3cde6d01e009455639dbd4f09bf9 = new System.Windows.Forms.CheckBox();
-            this.c014703f5a2bd3184ef65310484e8dda4 = new System.Windows.Forms.CheckBox();
-            this.c623abc11008988aa2529290f2afc30ce = new System.Windows.Forms.CheckBox();
-            this.c068739b84ab764b10baa869408b68e41 = new System.Windows.Forms.CheckBox();
-            this.cd25e10fb6ed95eb830ed2e71dbfd633e = new System.Windows.Forms.CheckBox();
-            this.cb2b96760c18e3a3a3d421d9a53612a47 = new System.Windows.Forms.CheckBox();
-            this.c85bd58a44acf2c9b77ee2f8bbc2a1202 = new System.Windows.Forms.CheckBox();
+            this.chkAttachments = new System.Windows.Forms.CheckBox();
+            this.chkTo = new System.Windows.Forms.CheckBox();
+            this.chkCc = new System.Windows.Forms.CheckBox();
+            this.chkBody = new System.Windows.Forms.CheckBox();
+            this.chkSubject = new System.Windows.Forms.CheckBox();
+            this.chkSender = new System.Windows.Forms.CheckBox();
+            this.chkDate = new System.Windows.Forms.CheckBox();
             this.txtStorePath = new System.Windows.Forms.TextBox();
             this.btnBrowse = new System.Windows.Forms.Button();
             this.btnStart = new System.Windows.Forms.Button();
@@ -56,72 +56,72 @@ namespace PSTConverterWizard
             this.lblStatus.Name = "lblStatus";
             this.lblStatus.Size = new System.Drawing.Size(376, 40);
             //
-            // c093c3cde6d01e009455639dbd4f09bf9
+            // chkAttachments
             //
-            this.c093c3cde6d01e009455639dbd4f09bf9.AutoSize = true;
-            this.c093c3cde6d01e009455639dbd4f09bf9.Checked = true;
-            this.c093c3cde6d01e009455639dbd4f09bf9.Location = new System.Drawing.Point(12, 44);
-            this.c093c3cde6d01e009455639dbd4f09bf9.Name = "c093c3cde6d01e009455639dbd4f09bf9";
-            this.c093c3cde6d01e009455639dbd4f09bf9.Text = "Attachments";
+            this.chkAttachments.AutoSize = true;
+            this.chkAttachments.Checked = true;
+            this.chkAttachments.Location = new System.Drawing.Point(12, 44);
+            this.chkAttachments.Name = "chkAttachments";
+            this.chkAttachments.Text = "Attachments";
             //
-            // c014703f5a2bd3184ef65310484e8dda4
+            // chkTo
             //
-            this.c014703f5a2bd3184ef65310484e8dda4.AutoSize = true;
-            this.c014703f5a2bd3184ef65310484e8dda4.Checked = true;
-            this.c014703f5a2bd3184ef65310484e8dda4.Location = new System.Drawing.Point(12, 68);
-            this.c014703f5a2bd3184ef65310484e8dda4.Name = "c014703f5a2bd3184ef65310484e8dda4";
-            this.c014703f5a2bd3184ef65310484e8dda4.Text = "To";
+            this.chkTo.AutoSize = true;
+            this.chkTo.Checked = true;
+            this.chkTo.Location = new System.Drawing.Point(12, 68);
+            this.chkTo.Name = "chkTo";
+            this.chkTo.Text = "To";
             //
-            // c623abc11008988aa2529290f2afc30ce
+            // chkCc
             //
-            this.c623abc11008988aa2529290f2afc30ce.AutoSize = true;
-            this.c623abc11008988aa2529290f2afc30ce.Checked = true;
-            this.c623abc11008988aa2529290f2afc30ce.Location = new System.Drawing.Point(12, 92);
-            this.c623abc11008988aa2529290f2afc30ce.Name = "c623abc11008988aa2529290f2afc30ce";
-            this.c623abc11008988aa2529290f2afc30ce.Text = "Cc";
+            this.chkCc.AutoSize = true;
+            this.chkCc.Checked = true;
+            this.chkCc.Location = new System.Drawing.Point(12, 92);
+            this.chkCc.Name = "chkCc";
+            this.chkCc.Text = "Cc";
             //
-            // c068739b84ab764b10baa869408b68e41
+            // chkBody
             //
-            this.c068739b84ab764b10baa869408b68e41.AutoSize = true;
-            this.c068739b84ab764b10baa869408b68e41.Checked = true;
-            this.c068739b84ab764b10baa869408b68e41.Location = new System.Drawing.Point(12, 116);
-            this.c068739b84ab764b10baa869408b68e41.Name = "c068739b84ab764b10baa869408b68e41";
-            this.c068739b84ab764b10baa869408b68e41.Text = "Body";
+            this.chkBody.AutoSize = true;
+            this.chkBody.Checked = true;
+            this.chkBody.Location = new System.Drawing.Point(12, 116);
+            this.chkBody.Name = "chkBody";
+            this.chkBody.Text = "Body";
             //
-            // cd25e10fb6ed95eb830ed2e71dbfd633e
+            // chkSubject
             //
-            this.cd25e10fb6ed95eb830ed2e71dbfd633e.AutoSize = true;
-            this.cd25e10fb6ed95eb830ed2e71dbfd633e.Checked = true;
-            this.cd25e10fb6ed95eb830ed2e71dbfd633e.Location = new System.Drawing.Point(12, 140);
-            this.cd25e10fb6ed95eb830ed2e71dbfd633e.Name = "cd25e10fb6ed95eb830ed2e71dbfd633e";
-            this.cd25e10fb6ed95eb830ed2e71dbfd633e.Text = "Subject";
+            this.chkSubject.AutoSize = true;
+            this.chkSubject.Checked = true;
+            this.chkSubject.Location = new System.Drawing.Point(12, 140);
+            this.chkSubject.Name = "chkSubject";
+            this.chkSubject.Text = "Subject";
             //
-            // cb2b96760c18e3a3a3d421d9a53612a47
+            // chkSender
             //
-            this.cb2b96760c18e3a3a3d421d9a53612a47.AutoSize = true;
-            this.cb2b96760c18e3a3a3d421d9a53612a47.Checked = true;
-            this.cb2b96760c18e3a3a3d421d9a53612a47.Location = new System.Drawing.Point(12, 164);
-            this.cb2b96760c18e3a3a3d421d9a53612a47.Name = "cb2b96760c18e3a3a3d421d9a53612a47";
-            this.cb2b96760c18e3a3a3d421d9a53612a47.Text = "Sender";
+            this.chkSender.AutoSize = true;
+            this.chkSender.Checked = true;
+            this.chkSender.Location = new System.Drawing.Point(12, 164);
+            this.chkSender.Name = "chkSender";
+            this.chkSender.Text = "Sender";
             //
-            // c85bd58a44acf2c9b77ee2f8bbc2a1202
+            // chkDate
             //
-            this.c85bd58a44acf2c9b77ee2f8bbc2a1202.AutoSize = true;
-            this.c85bd58a44acf2c9b77ee2f8bbc2a1202.Checked = true;
-            this.c85bd58a44acf2c9b77ee2f8bbc2a1202.Location = new System.Drawing.Point(12, 188);
-            this.c85bd58a44acf2c9b77ee2f8bbc2a1202.Name = "c85bd58a44acf2c9b77ee2f8bbc2a1202";
-            this.c85bd58a44acf2c9b77ee2f8bbc2a1202.Text = "Date";
+            this.chkDate.AutoSize = true;
+            this.chkDate.Checked = true;
+            this.chkDate.Location = new System.Drawing.Point(12, 188);
+            this.chkDate.Name = "chkDate";
+            this.chkDate.Text = "Date";
             //
             // MainWindow
             //
             this.ClientSize = new System.Drawing.Size(400, 300);
-            this.Controls.Add(this.c093c3cde6d01e009455639dbd4f09bf9);
-            this.Controls.Add(this.c014703f5a2bd3184ef65310484e8dda4);
-            this.Controls.Add(this.c623abc11008988aa2529290f2afc30ce);
-            this.Controls.Add(this.c068739b84ab764b10baa869408b68e41);
-            this.Controls.Add(this.cd25e10fb6ed95eb830ed2e71dbfd633e);
-            this.Controls.Add(this.cb2b96760c18e3a3a3d421d9a53612a47);
-            this.Controls.Add(this.c85bd58a44acf2c9b77ee2f8bbc2a1202);
+            this.Controls.Add(this.chkAttachments);
+            this.Controls.Add(this.chkTo);
+            this.Controls.Add(this.chkCc);
+            this.Controls.Add(this.chkBody);
+            this.Controls.Add(this.chkSubject);
+            this.Controls.Add(this.chkSender);
+            this.Controls.Add(this.chkDate);
             this.Controls.Add(this.txtStorePath);
             this.Controls.Add(this.btnBrowse);
             this.Controls.Add(this.btnStart);
@@ -132,13 +132,13 @@ namespace PSTConverterWizard
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.CheckBox c093c3cde6d01e009455639dbd4f09bf9;
-        private System.Windows.Forms.CheckBox c014703f5a2bd3184ef65310484e8dda4;
-        private System.Windows.Forms.CheckBox c623abc11008988aa2529290f2afc30ce;
-        private System.Windows.Forms.CheckBox c068739b84ab764b10baa869408b68e41;
-        private System.Windows.Forms.CheckBox cd25e10fb6ed95eb830ed2e71dbfd633e;
-        private System.Windows.Forms.CheckBox cb2b96760c18e3a3a3d421d9a53612a47;
-        private System.Windows.Forms.CheckBox c85bd58a44acf2c9b77ee2f8bbc2a1202;
+        private System.Windows.Forms.CheckBox chkAttachments;
+        private System.Windows.Forms.CheckBox chkTo;
+        private System.Windows.Forms.CheckBox chkCc;
+        private System.Windows.Forms.CheckBox chkBody;
+        private System.Windows.Forms.CheckBox chkSubject;
+        private System.Windows.Forms.CheckBox chkSender;
+        private System.Windows.Forms.CheckBox chkDate;
         private System.Windows.Forms.TextBox txtStorePath;
         private System.Windows.Forms.Button btnBrowse;
         private System.Windows.Forms.Button btnStart;

@@ -22,7 +22,7 @@ namespace PSTConverterWizard
                 StringBuilder keyBuilder = new StringBuilder();
                 StringBuilder attachmentBuilder = new StringBuilder();
 
-                if (c093c3cde6d01e009455639dbd4f09bf9.Checked)
+                if (chkAttachments.Checked)
                 {
                     MapiAttachmentCollection attachments = message.Attachments;
 
@@ -56,7 +56,7 @@ namespace PSTConverterWizard
 
 
                 StringBuilder recipientBuilder = new StringBuilder();
-                if (c014703f5a2bd3184ef65310484e8dda4.Checked)
+                if (chkTo.Checked)
                 {
                     try
                     {
@@ -78,7 +78,7 @@ namespace PSTConverterWizard
                     catch { }
                 }
 
-                if (c623abc11008988aa2529290f2afc30ce.Checked)
+                if (chkCc.Checked)
                 {
                     try
                     {
@@ -98,7 +98,7 @@ namespace PSTConverterWizard
                     catch { }
                 }
 
-                if (c068739b84ab764b10baa869408b68e41.Checked)
+                if (chkBody.Checked)
                 {
                     try
                     {
@@ -110,7 +110,7 @@ namespace PSTConverterWizard
                     catch { }
                 }
 
-                if (cd25e10fb6ed95eb830ed2e71dbfd633e.Checked)
+                if (chkSubject.Checked)
                 {
                     try
                     {
@@ -122,7 +122,7 @@ namespace PSTConverterWizard
                     catch { }
                 }
 
-                if (cb2b96760c18e3a3a3d421d9a53612a47.Checked)
+                if (chkSender.Checked)
                 {
                     try
                     {
@@ -134,7 +134,7 @@ namespace PSTConverterWizard
                     catch { }
                 }
 
-                if (c85bd58a44acf2c9b77ee2f8bbc2a1202.Checked)
+                if (chkDate.Checked)
                 {
                     try
                     {

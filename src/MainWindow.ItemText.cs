@@ -26,7 +26,7 @@ namespace PSTConverterWizard
                     {
                         // Body is trimmed before it is added, so bodies that differ only in
                         // leading or trailing whitespace give the same fingerprint.
-                        sb.Append(currentItem.Body.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.Body.Trim() + (char)13);
                     }
                 }
                 catch { }
@@ -38,7 +38,7 @@ namespace PSTConverterWizard
                         // The HTML body is added as well as the plain body, so two items whose
                         // plain text matches but whose markup differs are not treated as
                         // duplicates.
-                        sb.Append(currentItem.BodyHtml.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.BodyHtml.Trim() + (char)13);
                     }
                 }
                 catch { }
@@ -47,7 +47,7 @@ namespace PSTConverterWizard
                 try
                 {
                     if (currentItem.Subject.Trim() != "")
-                        sb.Append(currentItem.Subject.ToString() + (char)13);
+                        sb.Append(currentItem.Subject + (char)13);
                 }
                 catch { }
 
@@ -84,7 +84,7 @@ namespace PSTConverterWizard
                 try
                 {
                     if (currentItem.Location.Trim() != "")
-                        sb.Append(currentItem.Location.ToString());
+                        sb.Append(currentItem.Location);
                 }
                 catch { }
 
@@ -147,7 +147,7 @@ namespace PSTConverterWizard
                 {
                     if (currentItem.Body.Trim() != "")
                     {
-                        sb.Append(currentItem.Body.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.Body.Trim() + (char)13);
                     }
                 }
                 catch { }
@@ -156,7 +156,7 @@ namespace PSTConverterWizard
                 {
                     if (currentItem.BodyHtml.Trim() != "")
                     {
-                        sb.Append(currentItem.BodyHtml.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.BodyHtml.Trim() + (char)13);
                     }
                 }
                 catch { }
@@ -165,7 +165,7 @@ namespace PSTConverterWizard
                 try
                 {
                     if (currentItem.Subject.Trim() != "")
-                        sb.Append(currentItem.Subject.ToString() + (char)13);
+                        sb.Append(currentItem.Subject + (char)13);
                 }
                 catch { }
 
@@ -212,7 +212,7 @@ namespace PSTConverterWizard
                 {
                     if (currentItem.Body.Trim() != "")
                     {
-                        sb.Append(currentItem.Body.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.Body.Trim() + (char)13);
                     }
                 }
                 catch { }
@@ -221,7 +221,7 @@ namespace PSTConverterWizard
                 {
                     if (currentItem.BodyHtml.Trim() != "")
                     {
-                        sb.Append(currentItem.BodyHtml.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.BodyHtml.Trim() + (char)13);
                     }
                 }
                 catch { }
@@ -230,7 +230,7 @@ namespace PSTConverterWizard
                 try
                 {
                     if (currentItem.Subject.Trim() != "")
-                        sb.Append(currentItem.Subject.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.Subject.Trim() + (char)13);
                 }
                 catch { }
 
@@ -248,7 +248,7 @@ namespace PSTConverterWizard
                 try
                 {
                     if (currentItem.Description.Trim() != "")
-                        sb.Append(currentItem.Description.ToString().Trim() + (char)13);
+                        sb.Append(currentItem.Description.Trim() + (char)13);
                 }
                 catch { }
 
@@ -258,11 +258,11 @@ namespace PSTConverterWizard
                     // the cast and the field is dropped.
                     if (currentItem.Duration.ToString() != "")
                     {
-                        TimeSpan dt = (TimeSpan)currentItem.Duration;
+                        TimeSpan duration = (TimeSpan)currentItem.Duration;
                         // TimeSpan.ToString gives the constant format, for example 1 hour 30
                         // minutes becomes "01:30:00", so this field does not depend on the
                         // culture.
-                        sb.Append(dt.ToString().Trim() + (char)13);
+                        sb.Append(duration.ToString().Trim() + (char)13);
                     }
                 }
                 catch { }

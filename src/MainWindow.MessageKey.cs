@@ -32,10 +32,10 @@ namespace PSTConverterWizard
                     {
                         try
                         {
-                            String fileName = attachment.FileName.ToString().Trim();
+                            String fileName = attachment.FileName.Trim();
                             if (fileName != String.Empty)
                             {
-                                attachmentBuilder.Append(fileName.Trim());
+                                attachmentBuilder.Append(fileName);
                             }
                         }
                         catch { }
@@ -141,7 +141,7 @@ namespace PSTConverterWizard
                         // DeliveryTime.ToString() follows the current culture, so keys are only
                         // comparable when built under the same culture settings.
                         DateTime deliveryTime = message.DeliveryTime;
-                        (keyBuilder).Append(deliveryTime.ToString().Trim());
+                        keyBuilder.Append(deliveryTime.ToString().Trim());
                     }
                     catch { }
                 }

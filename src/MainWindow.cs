@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using Aspose.Email.Mapi;
-using PSTConverterWizard;
 
 namespace PSTConverterWizard
 {
